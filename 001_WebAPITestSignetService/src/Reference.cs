@@ -47,7 +47,6 @@ namespace WebAPITest.SignetService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ResultStatus", Namespace="urn:SignetService")]
     public enum ResultStatus {
         
